@@ -1,0 +1,12 @@
+/*
+ * A fractional number that a styled template can optionally override.
+ */
+using System;
+
+namespace StyledUITemplates
+{
+	[Serializable]
+	public class OverridableFloat : OverridableData<float>
+	{
+	}
+}
