@@ -1,5 +1,5 @@
 /*
- * Tests for the jobs of the override data classes, and the equality rules of ColorOverrideOption.
+ * Tests for the override data classes, and the equality rules of ColorOverrideOption.
  */
 using StyledUITemplates;
 using UnityEngine;
